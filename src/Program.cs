@@ -12,7 +12,7 @@ namespace ejerciciosCSharpEltevel
             int L = 5;
             int[] values = new int[L];
             int i;
-            for (i = 0; i < 5; ++i)
+            for (i = 0; i < L; ++i)
             {
                 while (true)
                 {
