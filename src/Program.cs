@@ -22,7 +22,7 @@ namespace ejerciciosCSharpEltevel
                         // output.
                         values[i] = int.Parse(Console.ReadLine());
                     }
-                    catch (Exception exception)
+                    catch (Exception)
                     {
                         return;
                     }
