@@ -11,8 +11,7 @@ namespace ejerciciosCSharpEltevel
             Console.WriteLine("Type The Inputs:");
             int L = 5;
             int[] values = new int[L];
-            int i;
-            for (i = 0; i < L; ++i)
+            for (int i = 0; i < L; ++i)
             {
                 while (true)
                 {
@@ -30,11 +29,11 @@ namespace ejerciciosCSharpEltevel
                 }
             }
             // Each pair is counted in both orders.
-            for (int i2 = 0; i2 < values.Length; ++i2)
+            for (int i = 0; i < values.Length; ++i)
             {
                 for (int j = 0; j < values.Length; ++j)
                 {
-                    if (values[i2] == values[j])
+                    if (values[i] == values[j])
                     {
                         ++cont;
                     }
